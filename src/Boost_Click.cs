@@ -1,0 +1,99 @@
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.UI;
+
+public class Boost_Click : MonoBehaviour
+{
+
+    public GameObject Player;
+    public GameObject Blur_Handler;
+    public Animation ref_anim;
+
+    public bool Boost_Is_Press;
+    public Image Nitro_Value;
+    float Temp_Time;
+
+    float Blur_Val;
+    public AudioClip Nitro_Sound;
+
+
+    float Next_Time = 0.1f;
+
+    public UISprite Sprite_Color;
+
+    private void Start()
+    {
+    }
+
+    void Update()
+    {
+        if (Boost_Is_Press == true)
+        {
+            // Drains per frame, not per second, so the rate follows the frame rate: at 60 fps a
+            // full gauge empties in about 1.7 seconds.
+            Nitro_Value.fillAmount = Nitro_Value.fillAmount - 0.01f;
+        }
+
+    }
+    void OnClick()
+    {
+    }
+
+    void OnPress(bool is_press)
+    {
+        if (is_press == true)
+        {
+
+            Boost_Is_Press = true;
+            StartCoroutine(Make_It_Fasle(3.0f));
+            if (Nitro_Value.fillAmount >= 0.15)
+            {
+                AudioSource.PlayClipAtPoint(Nitro_Sound, Camera.main.transform.position);
+
+            }
+
+        }
+
+        print("is press : " + is_press);
+    }
+
+
+    public void prssedState(bool is_press)
+    {
+        if (is_press == true)
+        {
+
+            Boost_Is_Press = true;
+            // Each press starts its own timer, so an earlier press still ends the boost three
+            // seconds after it began.
+            StartCoroutine(Make_It_Fasle(3.0f));
+            // Below 0.15 the boost and drain still run; only the sound and wheelie are skipped.
+            if (Nitro_Value.fillAmount >= 0.15)
+            {
+
+                if(Singleton<GameController>.Instance && Singleton<GameController>.Instance.soundController){
+                    Singleton<GameController>.Instance.soundController.bikeNitroSound();
+                }
+
+                ref_anim.Play("wheelie");
+
+            }
+
+        }
+    }
+
+    public void diableState()
+    {
+
+    }
+
+    IEnumerator Make_It_Fasle(float sec)
+    {
+
+        yield return new WaitForSeconds(sec);
+        Boost_Is_Press = false;
+        // Empties the gauge whatever remains.
+        Nitro_Value.fillAmount = 0f;
+    }
+}
