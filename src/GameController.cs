@@ -1,0 +1,4 @@
+public class GameController : Singleton<GameController>
+{
+    public SoundController soundController;
+}
