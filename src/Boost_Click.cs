@@ -45,10 +45,11 @@ public class Boost_Click : MonoBehaviour
         if (is_press == true)
         {
 
-            Boost_Is_Press = true;
-            StartCoroutine(Make_It_Fasle(3.0f));
             if (Nitro_Value.fillAmount >= 0.15)
             {
+                Boost_Is_Press = true;
+                StopAllCoroutines();
+                StartCoroutine(Make_It_Fasle(3.0f));
                 AudioSource.PlayClipAtPoint(Nitro_Sound, Camera.main.transform.position);
 
             }
@@ -64,13 +65,11 @@ public class Boost_Click : MonoBehaviour
         if (is_press == true)
         {
 
-            Boost_Is_Press = true;
-            // Each press starts its own timer, so an earlier press still ends the boost three
-            // seconds after it began.
-            StartCoroutine(Make_It_Fasle(3.0f));
-            // Below 0.15 the boost and drain still run; only the sound and wheelie are skipped.
             if (Nitro_Value.fillAmount >= 0.15)
             {
+                Boost_Is_Press = true;
+                StopAllCoroutines();
+                StartCoroutine(Make_It_Fasle(3.0f));
 
                 if(Singleton<GameController>.Instance && Singleton<GameController>.Instance.soundController){
                     Singleton<GameController>.Instance.soundController.bikeNitroSound();

@@ -28,6 +28,7 @@ public class MonoBehaviour : Object
         GetType().GetMethod(method, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)?.Invoke(this, args);
 
     public void StartCoroutine(IEnumerator routine) { if (routine.MoveNext()) routines.Add(routine); }
+    public void StopAllCoroutines() => routines.Clear();
     public static void Frame(float seconds, MonoBehaviour behaviour)
     {
         time += seconds;
