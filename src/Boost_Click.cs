@@ -49,7 +49,7 @@ public class Boost_Click : MonoBehaviour
             {
                 Boost_Is_Press = true;
                 StopAllCoroutines();
-                StartCoroutine(Make_It_Fasle(3.0f));
+                StartCoroutine(Make_It_False(3.0f));
                 AudioSource.PlayClipAtPoint(Nitro_Sound, Camera.main.transform.position);
 
             }
@@ -69,7 +69,7 @@ public class Boost_Click : MonoBehaviour
             {
                 Boost_Is_Press = true;
                 StopAllCoroutines();
-                StartCoroutine(Make_It_Fasle(3.0f));
+                StartCoroutine(Make_It_False(3.0f));
 
                 if(Singleton<GameController>.Instance && Singleton<GameController>.Instance.soundController){
                     Singleton<GameController>.Instance.soundController.bikeNitroSound();
@@ -87,7 +87,7 @@ public class Boost_Click : MonoBehaviour
 
     }
 
-    IEnumerator Make_It_Fasle(float sec)
+    IEnumerator Make_It_False(float sec)
     {
 
         yield return new WaitForSeconds(sec);
